@@ -215,6 +215,7 @@ namespace RalriDor
             ipUpdatedData.ipAddress = ipData.ipAddress;
             ipUpdatedData.ipGateway = ipData.ipGateway;
             ipUpdatedData.ipNetmask = ipData.ipNetmask;
+            ipUpdatedData.ipMACAddress = ipData.ipMACAddress;
             ipUpdatedData.nTCPPort = ipData.nTCPPort;
             ipOriginalData = ipData;
         }
@@ -595,7 +596,7 @@ namespace RalriDor
             // KeyPreview is set on the form, so these shortcuts work whichever control has focus.
             // They act only while bIsConnected is set. Alt+U enables Reader ID, Alt+F shows Radio
             // Region, and Alt+K shows Set OSDP Key.
-            if (e.KeyValue >= 'A' && e.KeyValue <= 'Z' && e.Alt == true && bIsConnected)
+            if (e.KeyCode >= Keys.A && e.KeyCode <= Keys.Z && e.Alt == true && bIsConnected)
             {
                 if (e.KeyCode == Keys.U)
                 {

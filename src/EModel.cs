@@ -1,0 +1,7 @@
+namespace RalriDor
+{
+    public enum EModel
+    {
+        eModelUnkown
+    }
+}

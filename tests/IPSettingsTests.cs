@@ -50,12 +50,7 @@ public class IPSettingsTests
                 Enter(form, "tbPort", "http");
                 Ui.Click(form, "btnOK");
             },
-            () =>
-            {
-                Form message = Ui.Top<Form>();
-                Assert.Equal("Invalid port", message.Text);
-                message.DialogResult = DialogResult.OK;
-            },
+            () => Ui.Answer("Invalid port", DialogResult.OK),
             () =>
             {
                 IPAddressUpdate form = Ui.Top<IPAddressUpdate>();
@@ -70,12 +65,7 @@ public class IPSettingsTests
                 Assert.Equal(6000, ip.nTCPPort);
                 Ui.Click(dlg, "btnCancel");
             },
-            () =>
-            {
-                Form prompt = Ui.Top<Form>();
-                Assert.Equal("Data not saved", prompt.Text);
-                prompt.DialogResult = DialogResult.Cancel;
-            },
+            () => Ui.Answer("Data not saved", DialogResult.Cancel),
             () =>
             {
                 Assert.True(dlg.Visible);

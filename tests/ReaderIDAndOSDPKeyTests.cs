@@ -37,12 +37,7 @@ public class ReaderIDAndOSDPKeyTests
                 Ui.Find<TextBox>(form, "tbSerialNumber").Text = "12a";
                 Ui.Click(form, "btnOK");
             },
-            () =>
-            {
-                Form message = Ui.Top<Form>();
-                Assert.Equal("Invalid Reader ID", message.Text);
-                message.DialogResult = DialogResult.OK;
-            },
+            () => Ui.Answer("Invalid Reader ID", DialogResult.OK),
             () =>
             {
                 ReaderID form = Ui.Top<ReaderID>();

@@ -85,6 +85,14 @@ static class Ui
         return Application.OpenForms.OfType<T>().Last();
     }
 
+    /// <summary>Checks the caption of the newest open form, a message box, and answers it.</summary>
+    public static void Answer(string sCaption, DialogResult result)
+    {
+        Form message = Top<Form>();
+        Xunit.Assert.Equal(sCaption, message.Text);
+        message.DialogResult = result;
+    }
+
     // Mono under Xvfb raises no Activated event, and a key press is handed in as a window
     // manager would hand it in: both call the dialog's own handlers.
     public static void Activate(AdditionalOptions dlg)

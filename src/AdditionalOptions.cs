@@ -587,6 +587,7 @@ namespace RalriDor
                 nSerialNumber = readerIDForm.getSerialNumber();                
                 nFWVersion = readerIDForm.getFWVersion();                
                 eModelNumber = readerIDForm.getModelNumber();
+                nOptionalFeaturesBM = readerIDForm.getOptionalFeaturesBM();
                 bReaderDataChanged = true;
             }                                    
         }

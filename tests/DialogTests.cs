@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using RalriDor;
 using Xunit;
 
-/// <summary>The dialog's own jobs: debug level, tag types and the request buttons.</summary>
+/// <summary>The dialog's own settings: debug level, tag types and the request buttons.</summary>
 public class DialogTests
 {
     [Fact]
